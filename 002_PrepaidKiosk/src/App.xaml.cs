@@ -56,6 +56,8 @@ namespace PrepaidKiosk {
                 );
             }
             else {
+                // Any other launch, the launcher's own action included, keeps the idle return.
+                _intentAction = null;
                 Current.MainPage = new NavigationPage(new Pages.MainPage());
             }
         }
@@ -65,7 +67,8 @@ namespace PrepaidKiosk {
             DependencyService.Register<ITimer, Common.Dependencies.TimeoutTimer>();
             DependencyService.Register<IDataFactory, Data.DataFactory>();
             DependencyService.Register<Common.Interfaces.IRemote, Common.Network.Remote>();
-            DependencyService.Register<IRegister, Common.Dependencies.NoRegister>();
+            if (new Common.Dependencies.CloverRegister().IsRegister) DependencyService.Register<IRegister, Common.Dependencies.CloverRegister>();
+            else DependencyService.Register<IRegister, Common.Dependencies.NoRegister>();
         }
 
         /// <summary>
@@ -74,7 +77,8 @@ namespace PrepaidKiosk {
         public static Cashier ActiveCashier { get; set; } = new Cashier();
 
         /// <summary>
-        /// The idle timer checks this, so it never pops pages on a session started by an action.
+        /// The idle timer checks this, so it never pops pages on a session started by a transaction
+        /// action.
         /// </summary>
         private readonly string _intentAction;
 

@@ -51,7 +51,7 @@ namespace PrepaidKiosk.Data
 
         public async Task<Cashier> GetCashierAsync(string number)
         {
-            return await _context.Cashiers.FirstOrDefaultAsync(x => x.Number.Equals(number, StringComparison.CurrentCultureIgnoreCase));
+            return await _context.Cashiers.FirstOrDefaultAsync(x => x.Number.ToLower() == number.ToLower());
         }
 
         #endregion

@@ -19,6 +19,7 @@ namespace PrepaidKiosk.Pages
 
         public string ProductName => _order?.ProductName;
         public string TotalAmount => _order?.TotalAmount.ToString("C");
+        public bool AddToCartVisible => !_register.IsDirectPayment;
         public string ImageUrl => _order == null ? null : $"https://services.kiosk-vendor.example/transactionbroker/images/{_order.ProductMainCode}.png";
 
         public ProductPage() : this(null)

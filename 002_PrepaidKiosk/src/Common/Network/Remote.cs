@@ -14,6 +14,8 @@ namespace PrepaidKiosk.Common.Network
 {
     public class Remote : IRemote
     {
+        private static string BaseAddress => Environment.GetEnvironmentVariable("ORDERS_API_URL") ?? "https://orders-api.example";
+
         private static async Task<Response<T>> Request<T, TR>(string address, TR body, RequestType request = RequestType.Post)
             where T : class, new()
         {
@@ -107,7 +109,7 @@ namespace PrepaidKiosk.Common.Network
         public async Task<ResponseOrder> GetOrder(string orderNumber, string cashier = null)
         {
             var response =
-                await Request<ResponseOrder, RequestOrder>(string.Format("{0}/{1}", "https://orders-api.example/api/v2/orders/pending", orderNumber), new RequestOrder());
+                await Request<ResponseOrder, RequestOrder>(string.Format("{0}/{1}", $"{BaseAddress}/api/v2/orders/pending", orderNumber), new RequestOrder());
 
 	        if (response.Status != (int)HttpStatusCode.OK)
 	        {
@@ -120,7 +122,7 @@ namespace PrepaidKiosk.Common.Network
         public async Task<ResponseExecute> ExecuteRemoteOrder(string orderNumber, string cashier = null)
         {
             var response =
-                await Request<ResponseExecute, RequestOrder>("https://orders-api.example/api/orders/executeorder", new RequestExecute(orderNumber, cashier));
+                await Request<ResponseExecute, RequestOrder>($"{BaseAddress}/api/orders/executeorder", new RequestExecute(orderNumber, cashier));
 	        
 	        if (response.Status != (int)HttpStatusCode.OK)
 	        {
@@ -133,7 +135,7 @@ namespace PrepaidKiosk.Common.Network
         public async Task<IEnumerable<ResponseOrder>> GetOrderList(string cashier = null)
         {
             var response =
-                await Request<List<ResponseOrder>, RequestOrder>("https://orders-api.example/api/v2/orders/pending", new RequestOrder());
+                await Request<List<ResponseOrder>, RequestOrder>($"{BaseAddress}/api/v2/orders/pending", new RequestOrder());
 	        
 	        if (response.Status != (int)HttpStatusCode.OK)
 	        {

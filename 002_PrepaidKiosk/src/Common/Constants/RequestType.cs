@@ -1,0 +1,8 @@
+namespace PrepaidKiosk.Common.Constants
+{
+    public enum RequestType
+    {
+        Get,
+        Post
+    }
+}

@@ -1,0 +1,9 @@
+namespace PrepaidKiosk.Common.Constants
+{
+    public enum TransactionType
+    {
+        OrderDetails,
+        OrderExecution,
+        OrderList
+    }
+}

@@ -1,0 +1,7 @@
+namespace PrepaidKiosk.Common.Controls
+{
+    public interface IEntryPopup
+    {
+        void ShowPopup(EntryPopup popup);
+    }
+}

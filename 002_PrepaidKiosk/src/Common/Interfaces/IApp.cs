@@ -1,0 +1,7 @@
+namespace PrepaidKiosk.Common.Interfaces
+{
+    public interface IApp
+    {
+        string Version { get; }
+    }
+}

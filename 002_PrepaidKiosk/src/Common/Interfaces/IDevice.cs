@@ -1,0 +1,7 @@
+namespace PrepaidKiosk.Common.Interfaces
+{
+    public interface IDevice
+    {
+        string SerialNumber { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace PrepaidKiosk.Droid.PrepaidKiosk.Common.Exceptions
+{
+    public class ApiException : Exception
+    {
+        public ApiException(string message) : base(message)
+        {
+        }
+    }
+}
