@@ -16,6 +16,7 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Util;
+using Java.Interop;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using ZXing.Net.Mobile.Forms;
@@ -81,7 +82,11 @@ namespace Stubs.Device
                 terminal.Clover = new CloverDevice(terminal._output);
                 AndroidSystem.OtherApps.Add(terminal.Clover);
             }
-            else AndroidSystem.OtherApps.Add(new SunmiPrinterService.App(new SunmiPrinterService(terminal._output)));
+            else
+            {
+                JavaSide.UnregisterClass("com/synelio/cloversdk/Clover");
+                AndroidSystem.OtherApps.Add(new SunmiPrinterService.App(new SunmiPrinterService(terminal._output)));
+            }
 
             // As the launcher does; an action of the app's own is sent to its activity by name.
             var intent = new Intent(options.Action ?? LauncherAction);
