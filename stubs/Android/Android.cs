@@ -69,17 +69,11 @@ namespace Android.App
     {
         public Intent Intent { get; set; }
 
-        public bool IsFinishing { get; private set; }
-
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
         }
 
         protected virtual void OnStart()
-        {
-        }
-
-        protected virtual void OnResume()
         {
         }
 
@@ -95,7 +89,6 @@ namespace Android.App
 
         public virtual void Finish()
         {
-            IsFinishing = true;
             AndroidSystem.Finished(this);
         }
 
@@ -104,7 +97,6 @@ namespace Android.App
             Intent = intent;
             OnCreate(null);
             OnStart();
-            OnResume();
         }
     }
 
@@ -242,15 +234,11 @@ namespace Android.Content
 
         public virtual ComponentName StartService(Intent service) => AndroidSystem.StartService(service);
 
-        public virtual void SendBroadcast(Intent intent) => AndroidSystem.SendBroadcast(intent);
-
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
         {
             AndroidSystem.RegisterReceiver(receiver, filter);
             return null;
         }
-
-        public virtual void UnregisterReceiver(BroadcastReceiver receiver) => AndroidSystem.UnregisterReceiver(receiver);
 
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags) => AndroidSystem.BindService(service, conn);
     }
@@ -366,10 +354,6 @@ namespace Android.Content
 
         public Intent PutExtra(string name, bool value) => Put(name, value);
 
-        public Intent PutExtra(string name, int value) => Put(name, value);
-
-        public Intent PutExtra(string name, long value) => Put(name, value);
-
         Intent Put(string name, object value)
         {
             _extras[name] = value;
@@ -377,10 +361,6 @@ namespace Android.Content
         }
 
         public string GetStringExtra(string name) => _extras.TryGetValue(name, out var v) ? v as string : null;
-
-        public bool GetBooleanExtra(string name, bool defaultValue) => _extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
-
-        public long GetLongExtra(string name, long defaultValue) => _extras.TryGetValue(name, out var v) && v is long l ? l : defaultValue;
 
         public ComponentName ResolveActivity(PackageManager pm) => pm.ResolveActivityComponent(this);
 
@@ -417,8 +397,6 @@ namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
         Portrait = 1,
     }
 
@@ -558,9 +536,7 @@ namespace Android.Util
             return 0;
         }
 
-        public static int Debug(string tag, string msg) => Write('D', tag, msg);
         public static int Info(string tag, string msg) => Write('I', tag, msg);
-        public static int Warn(string tag, string msg) => Write('W', tag, msg);
         public static int Error(string tag, string msg) => Write('E', tag, msg);
     }
 }

@@ -252,11 +252,6 @@ namespace Android.Runtime
             lock (_receivers) _receivers.Add((receiver, filter));
         }
 
-        public static void UnregisterReceiver(BroadcastReceiver receiver)
-        {
-            lock (_receivers) _receivers.RemoveAll(r => r.receiver == receiver);
-        }
-
         /// <summary>Delivers the broadcast on the main thread to runtime receivers and the app's [BroadcastReceiver] classes.</summary>
         public static void SendBroadcast(Intent intent)
         {

@@ -25,12 +25,9 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Init(Context activity, Bundle bundle)
         {
             Platform.Android.TextPlatform.Setup();
-            IsInitialized = true;
         }
     }
 }

@@ -369,9 +369,6 @@ namespace Java.Interop
         public bool InvokeVirtualBooleanMethod(string id, IJavaObject self, JniArgumentValues parameters) =>
             Convert.ToBoolean(Invoke(id, self, parameters) ?? false);
 
-        public int InvokeVirtualInt32Method(string id, IJavaObject self, JniArgumentValues parameters) =>
-            Convert.ToInt32(Invoke(id, self, parameters) ?? 0);
-
         public long InvokeVirtualInt64Method(string id, IJavaObject self, JniArgumentValues parameters) =>
             Convert.ToInt64(Invoke(id, self, parameters) ?? 0L);
 
@@ -393,8 +390,6 @@ namespace Java.Interop
             var (name, signature) = JniPeerMembers.Split(id);
             return JavaSide.CallStatic(_members.JniPeerTypeName, name, JniArgumentValues.Decode(signature, parameters));
         }
-
-        public void InvokeVoidMethod(string id, JniArgumentValues parameters) => Invoke(id, parameters);
 
         public JniObjectReference InvokeObjectMethod(string id, JniArgumentValues parameters) =>
             new JniObjectReference(JavaSide.NewRef(Invoke(id, parameters)));
@@ -461,15 +456,7 @@ namespace Android.Runtime
         {
         }
 
-        public static string LookupTypeMapping(string[] mappings, string javaType)
-        {
-            foreach (var m in mappings)
-            {
-                var parts = m.Split(':');
-                if (parts.Length == 2 && parts[0] == javaType) return parts[1];
-            }
-            return null;
-        }
+        public static string LookupTypeMapping(string[] mappings, string javaType) => null;
     }
 
     public static class JNIEnv
@@ -510,19 +497,8 @@ namespace Android.Runtime
     }
 
     /// <summary>A java.util.List seen from C#; each element converted by the element type.</summary>
-    public class JavaList : Java.Lang.Object
+    public static class JavaList<T>
     {
-        public JavaList(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
-        {
-        }
-    }
-
-    public class JavaList<T> : JavaList
-    {
-        public JavaList(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
-        {
-        }
-
         public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
             var javaList = (IList)Java.Interop.JavaSide.Deref(handle);

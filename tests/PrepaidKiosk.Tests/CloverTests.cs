@@ -1,7 +1,4 @@
-using System;
 using System.Linq;
-using System.Net.Http;
-using System.Text;
 using Android.Runtime;
 using Xunit;
 
@@ -53,9 +50,7 @@ namespace PrepaidKiosk.Tests
         {
             using var kiosk = Kiosk.Start("CLOVER");
             AddToCart(kiosk, "1003");
-            using var client = new HttpClient();
-            var body = new StringContent("{\"OrderNumber\":\"1003\"}", Encoding.UTF8, "application/json");
-            client.PostAsync($"{Environment.GetEnvironmentVariable("ORDERS_API_URL")}/api/orders/executeorder", body).Wait();
+            kiosk.ExecuteElsewhere("1003");
 
             kiosk.Run("pay CLV0001");
 

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
+using System.Text;
 using Microsoft.AspNetCore.Builder;
 using Stubs.Device;
 using Xunit;
@@ -63,6 +65,15 @@ namespace PrepaidKiosk.Tests
         public void Run(params string[] commands)
         {
             foreach (var command in commands) Device.Execute(command);
+        }
+
+        /// <summary>Executes the order at the orders API, as another kiosk would.</summary>
+        public void ExecuteElsewhere(string order)
+        {
+            using var client = new HttpClient();
+            var body = new StringContent($"{{\"OrderNumber\":\"{order}\"}}", Encoding.UTF8, "application/json");
+            var answer = client.PostAsync($"{Environment.GetEnvironmentVariable("ORDERS_API_URL")}/api/orders/executeorder", body).Result;
+            Assert.Contains("\"Status\":200", answer.Content.ReadAsStringAsync().Result);
         }
 
         public void Dispose()

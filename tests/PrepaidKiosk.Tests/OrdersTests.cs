@@ -1,7 +1,4 @@
-using System;
 using System.Linq;
-using System.Net.Http;
-using System.Text;
 using Xunit;
 
 namespace PrepaidKiosk.Tests
@@ -74,8 +71,7 @@ namespace PrepaidKiosk.Tests
         public void ListWithNoPendingOrdersEndsInItsAlert()
         {
             using var kiosk = Kiosk.Start();
-            using var client = new HttpClient();
-            foreach (var order in new[] { "1001", "1002", "1003" }) Execute(client, order);
+            foreach (var order in new[] { "1001", "1002", "1003" }) kiosk.ExecuteElsewhere(order);
 
             kiosk.Run("tap LIST");
 
@@ -137,8 +133,7 @@ namespace PrepaidKiosk.Tests
             using var kiosk = Kiosk.Start();
             Retrieve(kiosk, "1002");
             kiosk.Shows("button PAY");
-            using var client = new HttpClient();
-            Execute(client, "1002");
+            kiosk.ExecuteElsewhere("1002");
 
             kiosk.Run("tap PAY");
 
@@ -159,13 +154,6 @@ namespace PrepaidKiosk.Tests
             kiosk.Run("tap CANCEL");
 
             kiosk.Shows("button RETRIEVE");
-        }
-
-        static void Execute(HttpClient client, string order)
-        {
-            var body = new StringContent($"{{\"OrderNumber\":\"{order}\"}}", Encoding.UTF8, "application/json");
-            var answer = client.PostAsync($"{Environment.GetEnvironmentVariable("ORDERS_API_URL")}/api/orders/executeorder", body).Result;
-            Assert.Contains("\"Status\":200", answer.Content.ReadAsStringAsync().Result);
         }
     }
 }
