@@ -71,7 +71,7 @@ namespace PrepaidKiosk.Tests
             kiosk.Shows("alert Error: This cashier number already exists.");
             kiosk.Run("answer ok", "tap Cancel");
 
-            Assert.DoesNotContain("Is Administrator", kiosk.Device.Screen);
+            kiosk.Hides("Is Administrator");
             Assert.Single(kiosk.Device.Screen.Split('\n'), l => l.Contains("] row"));
         }
 
@@ -89,8 +89,7 @@ namespace PrepaidKiosk.Tests
             kiosk.Run("answer ok");
 
             kiosk.Run("tap 4");
-            kiosk.Device.Settle();
-            Assert.DoesNotContain("row 5678", kiosk.Device.Screen);
+            kiosk.Hides("row 5678");
             Assert.Contains("row 1234", kiosk.Device.Screen);
         }
 
@@ -104,9 +103,8 @@ namespace PrepaidKiosk.Tests
             kiosk.Shows("row 4321");
 
             kiosk.Run("tap 2");
-            kiosk.Device.Settle();
 
-            Assert.DoesNotContain("row 1234", kiosk.Device.Screen);
+            kiosk.Hides("row 1234");
             Assert.DoesNotContain("alert", kiosk.Device.Screen);
         }
     }

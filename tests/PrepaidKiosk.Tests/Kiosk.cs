@@ -62,6 +62,14 @@ namespace PrepaidKiosk.Tests
         public void Shows(string text, double seconds = 30) =>
             Assert.True(Device.WaitFor(text, seconds), $"\"{text}\" did not show; the screen:\n{Device.Screen}\n--- output:\n{Device.Log}");
 
+        /// <summary>Waits until the screen no longer shows the text, and fails if it still does.</summary>
+        public void Hides(string text, double seconds = 10)
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            while (Device.Screen.Contains(text) && DateTime.UtcNow < until) System.Threading.Thread.Sleep(50);
+            Assert.DoesNotContain(text, Device.Screen);
+        }
+
         public void Run(params string[] commands)
         {
             foreach (var command in commands) Device.Execute(command);
