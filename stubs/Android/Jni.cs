@@ -292,19 +292,12 @@ namespace Java.Interop
             args == null ? Array.Empty<object>() : JavaSide.Decode(signature, args.Values);
     }
 
-    public interface IJavaPeerable
-    {
-    }
-
     public class JniType
     {
         internal JniType(string name)
         {
-            Name = name;
             PeerReference = new JniObjectReference(JavaSide.NewRef(name));
         }
-
-        public string Name { get; }
 
         public JniObjectReference PeerReference { get; }
     }
@@ -517,7 +510,7 @@ namespace Java.Lang
     using Java.Interop;
 
     [Register("java/lang/Object", DoNotGenerateAcw = true)]
-    public class Object : IJavaObject, IJavaPeerable
+    public class Object : IJavaObject
     {
         internal static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
