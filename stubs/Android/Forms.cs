@@ -166,9 +166,6 @@ namespace Xamarin.Forms.Platform.Android
                     controller.PopToRootRequested += (s, e) => Later();
                     controller.InsertPageBeforeRequested += (s, e) => Later();
                     controller.RemovePageRequested += (s, e) => Later();
-                    navigation.Pushed += (s, e) => Later();
-                    navigation.Popped += (s, e) => Later();
-                    navigation.PoppedToRoot += (s, e) => Later();
                 }
                 foreach (var page1 in navigation.Navigation.NavigationStack) page1.IsPlatformEnabled = true;
             }
@@ -297,10 +294,8 @@ namespace Xamarin.Forms.Platform.Android
 
         public static void Back()
         {
-            Looper.MainLooper.Send(() => Activities().LastOrDefault()?.OnBackPressed());
+            Looper.MainLooper.Send(() => AndroidSystem.Activities.LastOrDefault()?.OnBackPressed());
         }
-
-        static IEnumerable<Activity> Activities() => AndroidSystem.Activities;
 
         static Touchable Find(string numberOrText)
         {
