@@ -101,6 +101,13 @@ namespace Java.Interop
             return Invoke(type, null, name, args, BindingFlags.Static);
         }
 
+        internal static object GetStatic(string jniName, string name)
+        {
+            var type = ClassOf(jniName) ?? throw new MissingFieldException($"Java class {jniName} is not on this device");
+            var field = type.GetField(name, BindingFlags.Public | BindingFlags.Static);
+            return field != null ? field.GetValue(null) : throw new MissingFieldException($"Java class {type.Name} has no field {name}");
+        }
+
         static object Invoke(Type type, object target, string name, object[] args, BindingFlags flags)
         {
             var methods = type.GetMethods(BindingFlags.Public | flags).Where(m => m.Name == name).ToArray();
@@ -312,6 +319,7 @@ namespace Java.Interop
             ManagedPeerType = managedPeerType;
             InstanceMethods = new JniInstanceMethods(this);
             StaticMethods = new JniStaticMethods(this);
+            StaticFields = new JniStaticFields(this);
         }
 
         public string JniPeerTypeName { get; }
@@ -323,6 +331,8 @@ namespace Java.Interop
         public JniInstanceMethods InstanceMethods { get; }
 
         public JniStaticMethods StaticMethods { get; }
+
+        public JniStaticFields StaticFields { get; }
 
         internal static (string name, string signature) Split(string id)
         {
@@ -386,6 +396,19 @@ namespace Java.Interop
 
         public JniObjectReference InvokeObjectMethod(string id, JniArgumentValues parameters) =>
             new JniObjectReference(JavaSide.NewRef(Invoke(id, parameters)));
+    }
+
+    public sealed class JniStaticFields
+    {
+        readonly JniPeerMembers _members;
+
+        internal JniStaticFields(JniPeerMembers members)
+        {
+            _members = members;
+        }
+
+        public JniObjectReference GetObjectValue(string id) =>
+            new JniObjectReference(JavaSide.NewRef(JavaSide.GetStatic(_members.JniPeerTypeName, JniPeerMembers.Split(id).name)));
     }
 }
 

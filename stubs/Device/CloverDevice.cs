@@ -93,6 +93,8 @@ namespace Stubs.Device
         /// <summary>The Java side of com.synelio.cloversdk.Clover on this register.</summary>
         public sealed class Clover
         {
+            public static readonly string TAG = nameof(Clover);
+
             readonly CloverDevice _device = _current;
             bool _account;
             bool _connected;

@@ -66,6 +66,7 @@ namespace PrepaidKiosk.Tests
             var register = new CloverDevice(_ => { });
             var clover = new Clover("com.ellafen.prepaidkiosk");
 
+            Assert.Equal("Clover", Clover.TAG);
             Assert.True(clover.GetAccount(null));
             Assert.True(clover.CreateAllConnectors());
             Assert.Null(clover.LatestOrderId);

@@ -76,6 +76,17 @@ namespace PrepaidKiosk.Tests
         }
 
         [Fact]
+        public void APaymentBroadcastWithoutCloversServicesLeavesTheAppRunning()
+        {
+            using var kiosk = Kiosk.Start();
+
+            kiosk.Run("broadcast com.clover.intent.action.PAYMENT_PROCESSED com.clover.intent.extra.ORDER_ID=CLV0001", "wait 2");
+
+            kiosk.Run("type 1 1001", "tap RETRIEVE");
+            kiosk.Shows("Prepaid Wireless $10");
+        }
+
+        [Fact]
         public void TheBarcodeScannerFillsTheTicket()
         {
             using var kiosk = Kiosk.Start("CLOVER", api: false);

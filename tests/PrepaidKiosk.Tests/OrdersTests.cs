@@ -65,6 +65,11 @@ namespace PrepaidKiosk.Tests
             kiosk.Run("tap Order: 1003");
             kiosk.Shows("== ProductPage ==");
             Assert.Contains("Prepaid Wireless $40\n$40.00", kiosk.Device.Screen);
+
+            kiosk.Run("back");
+            kiosk.Shows("== Select Order to Pay ==");
+            kiosk.Run("back");
+            kiosk.Shows("button RETRIEVE");
         }
 
         [Fact]

@@ -57,5 +57,24 @@ namespace PrepaidKiosk.Tests
             kiosk.Run($"scan {Picture("1001", BarcodeFormat.QR_CODE)}");
             kiosk.Shows("Prepaid Wireless $10");
         }
+
+        [Fact]
+        public void AfterASaleAScanOpensTheTicketOnce()
+        {
+            using var kiosk = Kiosk.Start();
+            kiosk.Run("type 1 1001", "tap RETRIEVE");
+            kiosk.Shows("button PAY");
+            kiosk.Run("tap PAY");
+            kiosk.Shows("printer: Enter PIN:");
+            kiosk.Shows("button RETRIEVE");
+
+            kiosk.Run("tap SCAN");
+            kiosk.Shows("== Scan Ticket ==");
+            kiosk.Run($"scan {Picture("1003")}");
+            kiosk.Shows("Prepaid Wireless $40");
+            kiosk.Run("back");
+
+            kiosk.Shows("button RETRIEVE");
+        }
     }
 }

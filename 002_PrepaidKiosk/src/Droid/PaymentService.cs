@@ -23,16 +23,23 @@ namespace PrepaidKiosk.Droid
             context.StartService(intent);
         }
 
-        protected override async void OnHandleIntent(Intent intent)
+        protected override void OnHandleIntent(Intent intent)
         {
             if (intent?.Action == "com.clover.intent.action.PAYMENT_PROCESSED")
             {
                 var orderId = intent.GetStringExtra("com.clover.intent.extra.ORDER_ID");
 
                 // check if transaction is a prepaid item
-                if (orderId != null && await IsPrepaidOrderFullyPaid(orderId))
+                try
                 {
-                    ProcessOrder(orderId);
+                    if (orderId != null && IsPrepaidOrderFullyPaid(orderId).GetAwaiter().GetResult())
+                    {
+                        ProcessOrder(orderId);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Log.Error("Prepaid.Kiosk", $"Error checking order: {orderId}\n{e.Message}");
                 }
             }
 

@@ -55,7 +55,7 @@ namespace PrepaidKiosk.Pages
 				TicketNumber = value;
 				OnButtonRetrieveClicked(this, null);
 
-			}, null);
+			}, this);
 		}
 
 		async void OnCashiersButtonClicked(object sender, EventArgs e)

@@ -1,7 +1,7 @@
 /*
  * Shows the orders it is given in a bound list. When the page appears, it removes the page beneath
- * it. Back returns to the root, and picking an order pushes a TransactionPage for that order's
- * details.
+ * it unless that is the root. Back returns to the root, and picking an order pushes a
+ * TransactionPage for that order's details.
  */
 using System;
 using System.Collections.Generic;
@@ -42,8 +42,9 @@ namespace PrepaidKiosk.Pages
             base.OnAppearing();
             NavigationPage.SetHasNavigationBar(this, true);
             // Drops the page just below this one, so a stack of Root, A, Orders becomes Root,
-            // Orders. This expects at least one page beneath.
-            Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]);
+            // Orders. The root itself stays when the page appears again.
+            if (Navigation.NavigationStack.Count > 2)
+                Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]);
         }
 
         /// <summary>

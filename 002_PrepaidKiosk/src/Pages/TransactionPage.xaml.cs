@@ -144,12 +144,13 @@ namespace PrepaidKiosk.Pages {
               throw new Exception ( "There was an error retrieving your order. Please try again later." );
             }
             await Navigation.PushAsync ( new ProductPage ( order ), false );
+            Navigation.RemovePage ( this );
             break;
           case TransactionType.OrderExecution:
             await ProcessPaidOrder ( _value );
             Animation.Pause();
             Navigation.InsertPageBefore ( new MainPage(), this );
-            await Navigation.PopAsync ( false );
+            await Navigation.PopToRootAsync ( false );
             break;
           case TransactionType.OrderList:
             var orders = await DependencyService.Get<IRemote> ( DependencyFetchTarget.GlobalInstance ).GetOrderList ( App.ActiveCashier?.Number );

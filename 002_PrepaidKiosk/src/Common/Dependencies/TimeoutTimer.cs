@@ -29,7 +29,7 @@ namespace PrepaidKiosk.Common.Dependencies
 
         public void Expire()
         {
-            _timer = DateTime.MaxValue;
+            _timer = DateTime.MinValue;
         }
 
         public bool IsExpired(int seconds)

@@ -54,6 +54,12 @@ namespace PrepaidKiosk.Pages.Cashiers
 
         async void Button_DeleteOnClicked(object sender, EventArgs e)
         {
+            if (App.ActiveCashier?.IsAdmin == false)
+            {
+                await DisplayAlert("Error", "Only administrators can delete cashiers", "Ok");
+                return;
+            }
+
             var btn = sender as Button;
             var cashierId = btn?.ClassId ?? string.Empty;
             var cashier = _cashiers.FirstOrDefault(x => x.Number.Equals(cashierId)) ?? new Cashier();

@@ -115,22 +115,19 @@ namespace Com.Synelio.Cloversdk {
 		}
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.synelio.cloversdk']/class[@name='Clover']/field[@name='TAG']"
-		public static unsafe string TAG {
-			// The property is static, so it is registered against a Java static method named
-			// getTAG rather than an instance method.
-			[Register ("getTAG", "()Ljava/lang/String;", "GetGetTAGHandler")]
+		// The property maps the Java static field TAG, so it is read as a field, not called as a
+		// method.
+		[Register ("TAG")]
+		public static string TAG {
 			get {
-				// Static lookups use the same name-plus-descriptor key format as instance lookups.
-				const string __id = "getTAG.()Ljava/lang/String;";
-				try {
-					// StaticMethods takes no instance, only the key and a null argument array for
-					// the empty parameter list.
-					global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-					// The Java string is copied and its local reference released, the same as for
-					// the instance string getters.
-					return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// Field lookups key the field name to its JNI type.
+				const string __id = "TAG.Ljava/lang/String;";
+
+				// StaticFields takes no instance, only the key.
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				// The Java string is copied and its local reference released, the same as for
+				// the instance string getters.
+				return global::Android.Runtime.JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
