@@ -8,15 +8,15 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
-using Com.Zenvotra.Trans;
+using Com.Sunmi.Trans;
 using Java.Interop;
-using Telterix.Aidlservice.Jiuiv5;
+using Woyou.Aidlservice.Jiuiv5;
 
 namespace Stubs.Device
 {
-    public sealed class SunmiPrinterService : TelterixServiceStub
+    public sealed class SunmiPrinterService : WoyouServiceStub
     {
-        public const string PackageName = "telterix.aidlservice.jiuiv5";
+        public const string PackageName = "woyou.aidlservice.jiuiv5";
 
         readonly Action<string> _paper;
 
@@ -32,7 +32,7 @@ namespace Stubs.Device
         }
 
         public static void RegisterJavaSide() =>
-            JavaSide.RegisterClass("telterix/aidlservice/jiuiv5/ITelterixService$Stub", typeof(JavaStub));
+            JavaSide.RegisterClass("woyou/aidlservice/jiuiv5/IWoyouService$Stub", typeof(JavaStub));
 
         /// <summary>The printer's app on the device: binds the service for the printer's intent.</summary>
         public sealed class App : DeviceApp

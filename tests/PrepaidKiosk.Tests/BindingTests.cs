@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Com.Synelio.Cloversdk;
 using Stubs.Device;
-using Telterix.Aidlservice.Jiuiv5;
+using Woyou.Aidlservice.Jiuiv5;
 using Xunit;
 
 namespace PrepaidKiosk.Tests
@@ -96,8 +96,8 @@ namespace PrepaidKiosk.Tests
             SunmiPrinterService.RegisterJavaSide();
             var service = new SunmiPrinterService(_ => { });
 
-            Assert.Same(service, TelterixServiceStub.AsInterface(service));
-            Assert.Null(TelterixServiceStub.AsInterface(null));
+            Assert.Same(service, WoyouServiceStub.AsInterface(service));
+            Assert.Null(WoyouServiceStub.AsInterface(null));
         }
     }
 }

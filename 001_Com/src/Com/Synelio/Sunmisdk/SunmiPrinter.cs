@@ -6,18 +6,18 @@
 using System;
 using Android.Content;
 using Android.OS;
-using Telterix.Aidlservice.Jiuiv5;
+using Woyou.Aidlservice.Jiuiv5;
 
 namespace Com.Synelio.Sunmisdk
 {
     public class SunmiPrinter : Java.Lang.Object, IServiceConnection
     {
-        private const string ServicePackage = "telterix.aidlservice.jiuiv5";
-        private const string ServiceAction = "telterix.aidlservice.jiuiv5.ITelterixService";
+        private const string ServicePackage = "woyou.aidlservice.jiuiv5";
+        private const string ServiceAction = "woyou.aidlservice.jiuiv5.IWoyouService";
         private const int FeedLines = 3;
 
         private readonly Context _context;
-        private ITelterixService _service;
+        private IWoyouService _service;
 
         public SunmiPrinter(Context context)
         {
@@ -33,7 +33,7 @@ namespace Com.Synelio.Sunmisdk
 
         public void OnServiceConnected(ComponentName name, IBinder service)
         {
-            _service = TelterixServiceStub.AsInterface(service);
+            _service = WoyouServiceStub.AsInterface(service);
         }
 
         public void OnServiceDisconnected(ComponentName name)

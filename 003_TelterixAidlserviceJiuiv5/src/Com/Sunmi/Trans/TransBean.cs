@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Zenvotra.Trans {
-	[Register("com/zenvotra/trans/TransBean", DoNotGenerateAcw = true)]
+namespace Com.Sunmi.Trans {
+	[Register("com/sunmi/trans/TransBean", DoNotGenerateAcw = true)]
 	public class TransBean : Java.Lang.Object {
-		internal static new readonly JniPeerMembers _members = new XAPeerMembers("com/zenvotra/trans/TransBean", typeof(TransBean));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers("com/sunmi/trans/TransBean", typeof(TransBean));
 
 		public override JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -1,4 +1,4 @@
-using Com.Zenvotra.Trans;
+using Com.Sunmi.Trans;
 using Android.Graphics;
 using Android.OS;
 using Java.Interop;
@@ -7,10 +7,10 @@ using System;
 using System.Text;
 using Android.Runtime;
 
-namespace Telterix.Aidlservice.Jiuiv5 {
-	[Register("telterix/aidlservice/jiuiv5/ITelterixService$Stub", DoNotGenerateAcw = true)]
-	public abstract class TelterixServiceStub : Android.OS.Binder, ITelterixService, Android.OS.IInterface {
-		internal static readonly JniPeerMembers _members = new XAPeerMembers("telterix/aidlservice/jiuiv5/ITelterixService$Stub", typeof(TelterixServiceStub));
+namespace Woyou.Aidlservice.Jiuiv5 {
+	[Register("woyou/aidlservice/jiuiv5/IWoyouService$Stub", DoNotGenerateAcw = true)]
+	public abstract class WoyouServiceStub : Android.OS.Binder, IWoyouService, Android.OS.IInterface {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers("woyou/aidlservice/jiuiv5/IWoyouService$Stub", typeof(WoyouServiceStub));
 
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -28,9 +28,9 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected TelterixServiceStub(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+		protected WoyouServiceStub(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-		[Register("commitPrint", "([Lcom/zenvotra/trans/TransBean;Lwoyou/aidlservice/jiuiv5/ICallback;)V", "GetCommitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_Handler")]
+		[Register("commitPrint", "([Lcom/sunmi/trans/TransBean;Lwoyou/aidlservice/jiuiv5/ICallback;)V", "GetCommitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_Handler")]
 		public abstract void CommitPrint(TransBean[]? p0, ICallback? p1);
 
 		[Register("commitPrinterBuffer", "()V", "GetCommitPrinterBufferHandler")]
@@ -124,7 +124,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 
 
 		[Register(".ctor", "()V", "")]
-		public TelterixServiceStub():base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public WoyouServiceStub():base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			if (Handle != IntPtr.Zero)
 				return;
 
@@ -142,7 +142,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static IntPtr n_AsBinder(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle(__this.AsBinder());
 		}
 
@@ -152,12 +152,12 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 			return Java.Lang.Object.GetObject<IBinder>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		[Register("asInterface", "(Landroid/os/IBinder;)Lwoyou/aidlservice/jiuiv5/ITelterixService;", "")]
-		public static unsafe ITelterixService AsInterface(IBinder obj) {
+		[Register("asInterface", "(Landroid/os/IBinder;)Lwoyou/aidlservice/jiuiv5/IWoyouService;", "")]
+		public static unsafe IWoyouService AsInterface(IBinder obj) {
 			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 			__args[0] = new JniArgumentValue(obj == null ? IntPtr.Zero : ((Java.Lang.Object)obj).Handle);
-			JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("asInterface.(Landroid/os/IBinder;)Lwoyou/aidlservice/jiuiv5/ITelterixService;", __args);
-			return Java.Lang.Object.GetObject<ITelterixService>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("asInterface.(Landroid/os/IBinder;)Lwoyou/aidlservice/jiuiv5/IWoyouService;", __args);
+			return Java.Lang.Object.GetObject<IWoyouService>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static System.Delegate? cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
@@ -169,7 +169,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static bool n_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I(IntPtr jnienv, IntPtr native__this, int code, IntPtr native_data, IntPtr native_reply, int flags) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			Parcel data = Java.Lang.Object.GetObject<Parcel>(native_data, JniHandleOwnership.DoNotTransfer)!;
 			Parcel reply = Java.Lang.Object.GetObject<Parcel>(native_reply, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.OnTransact(code, data, reply, flags);
@@ -187,16 +187,16 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 			return __ret;
 		}
 
-		static System.Delegate? cb_commitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_;
+		static System.Delegate? cb_commitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_;
 
-		static System.Delegate GetCommitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_Handler() {
-			if (cb_commitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_ == null)
-				cb_commitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_ = JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, IntPtr, IntPtr>(n_CommitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_));
-			return cb_commitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_;
+		static System.Delegate GetCommitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_Handler() {
+			if (cb_commitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_ == null)
+				cb_commitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_ = JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, IntPtr, IntPtr>(n_CommitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_));
+			return cb_commitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_;
 		}
 
-		static void n_CommitPrint_arrayLcom_zenvotra_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		static void n_CommitPrint_arrayLcom_sunmi_trans_TransBean_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			TransBean[]? p0 = (TransBean[]?)JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(TransBean));
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.CommitPrint(p0, p1);
@@ -213,7 +213,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_CommitPrinterBuffer(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.CommitPrinterBuffer();
 		}
 
@@ -226,7 +226,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_EnterPrinterBuffer_Z(IntPtr jnienv, IntPtr native__this, bool p0) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.EnterPrinterBuffer(p0);
 		}
 
@@ -239,7 +239,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_ExitPrinterBuffer_Z(IntPtr jnienv, IntPtr native__this, bool p0) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ExitPrinterBuffer(p0);
 		}
 
@@ -252,7 +252,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_GetPrintedLength_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			ICallback? p0 = Java.Lang.Object.GetObject<ICallback>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.GetPrintedLength(p0);
 		}
@@ -266,7 +266,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_LineWrap_ILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.LineWrap(p0, p1);
 		}
@@ -280,7 +280,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintBarCode_Ljava_lang_String_IIIILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, int p4, IntPtr native_p5) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p5 = Java.Lang.Object.GetObject<ICallback>(native_p5, JniHandleOwnership.DoNotTransfer);
 			__this.PrintBarCode(p0, p1, p2, p3, p4, p5);
@@ -295,7 +295,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintBitmap_Landroid_graphics_Bitmap_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			Bitmap? p0 = Java.Lang.Object.GetObject<Bitmap>(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PrintBitmap(p0, p1);
@@ -310,7 +310,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintBitmapCustom_Landroid_graphics_Bitmap_ILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			Bitmap? p0 = Java.Lang.Object.GetObject<Bitmap>(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p2 = Java.Lang.Object.GetObject<ICallback>(native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.PrintBitmapCustom(p0, p1, p2);
@@ -325,7 +325,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintColumnsString_arrayLjava_lang_String_arrayIarrayILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string[]? p0 = (string[]?)JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(string));
 			int[]? p1 = (int[]?)JNIEnv.GetArray(native_p1, JniHandleOwnership.DoNotTransfer, typeof(int));
 			int[]? p2 = (int[]?)JNIEnv.GetArray(native_p2, JniHandleOwnership.DoNotTransfer, typeof(int));
@@ -348,7 +348,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintColumnsText_arrayLjava_lang_String_arrayIarrayILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string[]? p0 = (string[]?)JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(string));
 			int[]? p1 = (int[]?)JNIEnv.GetArray(native_p1, JniHandleOwnership.DoNotTransfer, typeof(int));
 			int[]? p2 = (int[]?)JNIEnv.GetArray(native_p2, JniHandleOwnership.DoNotTransfer, typeof(int));
@@ -371,7 +371,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintOriginalText_Ljava_lang_String_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PrintOriginalText(p0, p1);
@@ -386,7 +386,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintQRCode_Ljava_lang_String_IILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p3 = Java.Lang.Object.GetObject<ICallback>(native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.PrintQRCode(p0, p1, p2, p3);
@@ -401,7 +401,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintText_Ljava_lang_String_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PrintText(p0, p1);
@@ -416,7 +416,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrintTextWithFont_Ljava_lang_String_Ljava_lang_String_FLwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float p2, IntPtr native_p3) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
 			ICallback? p3 = Java.Lang.Object.GetObject<ICallback>(native_p3, JniHandleOwnership.DoNotTransfer);
@@ -432,7 +432,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrinterInit_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			ICallback? p0 = Java.Lang.Object.GetObject<ICallback>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PrinterInit(p0);
 		}
@@ -446,7 +446,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_PrinterSelfChecking_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			ICallback? p0 = Java.Lang.Object.GetObject<ICallback>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PrinterSelfChecking(p0);
 		}
@@ -460,7 +460,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_SendRAWData_arrayBLwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			byte[]? p0 = (byte[]?)JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SendRAWData(p0, p1);
@@ -477,7 +477,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_SetAlignment_ILwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetAlignment(p0, p1);
 		}
@@ -491,7 +491,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_SetFontName_Ljava_lang_String_Lwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetFontName(p0, p1);
@@ -506,7 +506,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_SetFontSize_FLwoyou_aidlservice_jiuiv5_ICallback_(IntPtr jnienv, IntPtr native__this, float p0, IntPtr native_p1) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			ICallback? p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetFontSize(p0, p1);
 		}
@@ -520,7 +520,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static void n_UpdateFirmware(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.UpdateFirmware();
 		}
 
@@ -533,7 +533,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static int n_GetFirmwareStatus(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.FirmwareStatus;
 		}
 
@@ -546,7 +546,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static IntPtr n_GetPrinterModal(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString(__this.PrinterModal);
 		}
 
@@ -559,7 +559,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static IntPtr n_GetPrinterSerialNo(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString(__this.PrinterSerialNo);
 		}
 
@@ -572,7 +572,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static IntPtr n_GetPrinterVersion(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString(__this.PrinterVersion);
 		}
 
@@ -585,7 +585,7 @@ namespace Telterix.Aidlservice.Jiuiv5 {
 		}
 
 		static IntPtr n_GetServiceVersion(IntPtr jnienv, IntPtr native__this) {
-			TelterixServiceStub __this = Java.Lang.Object.GetObject<TelterixServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			WoyouServiceStub __this = Java.Lang.Object.GetObject<WoyouServiceStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString(__this.ServiceVersion);
 		}
 	}
