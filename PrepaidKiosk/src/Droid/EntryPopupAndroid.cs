@@ -19,7 +19,7 @@ namespace PrepaidKiosk.Droid
             popup.OnPopupClosed(new EntryPopupClosedArgs
             {
                 Text = text,
-                ButtonType = text == null ? ButtonType.Cancel : ButtonType.OK
+                ButtonType = text == null ? PopupButtonType.Cancel : PopupButtonType.OK
             });
         }
     }

@@ -14,11 +14,9 @@ namespace PrepaidKiosk.Pages
 		{
 			get
 			{
-				var info = $"Serial Number: {Xamarin.Forms.DependencyService.Get<IDevice>().SerialNumber}\n" +
-							$"Customer Support: {"1-800-555-0199"}\n" +
-							$"Version: {Xamarin.Forms.DependencyService.Get<IApp>().Version}";
-
-				return info;
+				return $"Serial Number: {DependencyService.Get<IDevice>().SerialNumber}\n" +
+							"Customer Support: 1-800-555-0199\n" +
+							$"Version: {DependencyService.Get<IApp>().Version}";
 			}
 		}
 

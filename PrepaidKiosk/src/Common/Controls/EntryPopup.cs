@@ -1,4 +1,5 @@
 using System;
+using PrepaidKiosk.Common.Constants;
 using Xamarin.Forms;
 
 namespace PrepaidKiosk.Common.Controls
@@ -32,7 +33,7 @@ namespace PrepaidKiosk.Common.Controls
     {
         public string Text { get; set; }
 
-        public PrepaidKiosk.Common.Constants.ButtonType ButtonType { get; set; }
+        public PopupButtonType ButtonType { get; set; }
 
         public EntryPopupClosedArgs() { }
     }    

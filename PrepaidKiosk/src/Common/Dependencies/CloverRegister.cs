@@ -5,7 +5,7 @@ using Com.Synelio.Cloversdk;
 using PrepaidKiosk.Common.Extensions;
 using PrepaidKiosk.Common.Interfaces;
 using PrepaidKiosk.Common.Model;
-using PrepaidKiosk.Droid.PrepaidKiosk.Common.Exceptions;
+using PrepaidKiosk.Common.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -109,7 +109,7 @@ namespace PrepaidKiosk.Common.Network
         public async Task<ResponseOrder> GetOrder(string orderNumber, string cashier = null)
         {
             var response =
-                await Request<ResponseOrder, RequestOrder>(string.Format("{0}/{1}", $"{BaseAddress}/api/v2/orders/pending", orderNumber), new RequestOrder());
+                await Request<ResponseOrder, RequestOrder>($"{BaseAddress}/api/v2/orders/pending/{orderNumber}", new RequestOrder());
 
 	        if (response.Status != (int)HttpStatusCode.OK)
 	        {

@@ -10,7 +10,7 @@ namespace PrepaidKiosk.Common.Network
         private const int Millisecond = 1000;
 
         private readonly int _timeout;
-        private readonly string _agent = "Prepaid.Kiosk/" + $"{DependencyService.Get<IApp>().Version}-{DependencyService.Get<IRegister>().Model}";
+        private readonly string _agent = $"Prepaid.Kiosk/{DependencyService.Get<IApp>().Version}-{DependencyService.Get<IRegister>().Model}";
 
         public WebClientTimeout(int timeout)
         {

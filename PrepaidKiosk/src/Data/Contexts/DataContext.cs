@@ -12,7 +12,7 @@ namespace PrepaidKiosk.Data.Contexts
         {
             base.OnConfiguring(optionsBuilder);
 
-            optionsBuilder.UseSqlite($"Filename={FileSystem.AppDataDirectory}/{"prepaid-database.db"}");
+            optionsBuilder.UseSqlite($"Filename={FileSystem.AppDataDirectory}/prepaid-database.db");
         }
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)

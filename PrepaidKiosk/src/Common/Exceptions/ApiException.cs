@@ -1,6 +1,6 @@
 using System;
 
-namespace PrepaidKiosk.Droid.PrepaidKiosk.Common.Exceptions
+namespace PrepaidKiosk.Common.Exceptions
 {
     public class ApiException : Exception
     {
