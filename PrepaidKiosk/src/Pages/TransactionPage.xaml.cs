@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Threading.Tasks;
 using PrepaidKiosk.Common.Constants;
 using PrepaidKiosk.Common.Interfaces;
@@ -96,7 +97,7 @@ namespace PrepaidKiosk.Pages {
             try
             {
               var result = await DependencyService.Get<IRemote> ( DependencyFetchTarget.GlobalInstance ).ExecuteRemoteOrder ( productId, App.ActiveCashier?.Number );
-              if ( result.Status != 200 )
+              if ( result.Status != (int)HttpStatusCode.OK )
               {
                 throw new Exception ( result.ErrorMessage );
               }

@@ -1,8 +1,10 @@
+using System.Net;
+
 namespace PrepaidKiosk.Common.Model.Network
 {
 	public class ResponseBase
 	{
-        public int Status { get; set; } = 500;
+        public int Status { get; set; } = (int)HttpStatusCode.InternalServerError;
 
         public string ErrorMessage { get; set; } = "Unknown Error";
     }
